@@ -1,0 +1,67 @@
+using MtgCardKeeper.WasmShared.ClientModels;
+using MtgCardKeeper.WasmShared.ClientModels.UserData;
+using MtgCardKeeper.WasmShared.Data;
+using System.Collections.Generic;
+
+namespace MtgCardKeeper.BlazorWasm.Cards
+{
+    public class CardsUIOrchestrator
+    {
+        private UnifiedCardRepo m_UnifiedCardRepo;
+        private UserCollectionRepo m_UserInventoryRepo;
+        public List<CardSummaryModel> CardSummaryModels;
+
+        // constructor
+        public CardsUIOrchestrator(UnifiedCardRepo unifiedCardRepo, UserCollectionRepo userInventoryRepo)
+        {
+            m_UnifiedCardRepo = unifiedCardRepo;
+            m_UserInventoryRepo = userInventoryRepo;
+
+            CardSummaryModels = new List<CardSummaryModel>();
+        }
+
+        public void HandleSearchFiltersChange(CardSearchControls.SearchFilters searchFilters)
+        {
+            this.CardSummaryModels = this.GetCardSummaryModels(searchFilters);
+        }
+
+        // apply filtering and return results
+
+        public List<CardSummaryModel> GetCardSummaryModels(CardSearchControls.SearchFilters searchFilters)
+        {
+            // return all of the cards
+            int N = 0;
+            // Only one box ticked narrows the search; both or neither fall to the else branch and
+            // search without a collection filter.
+            bool doInclude = searchFilters.IsOwnedChecked && !searchFilters.IsNotOwnedChecked;
+            bool doInvert = searchFilters.IsNotOwnedChecked && !searchFilters.IsOwnedChecked;
+            bool forceAllPrints = false;
+            if (doInclude)
+            {
+                // Mutates the caller's filters object, so the chosen collection id stays on it
+                // after this returns.
+                searchFilters.IsInCollectionId = m_UserInventoryRepo.SelectedCardCollection.CollectionId;
+            }
+            else if (doInvert)
+            {
+                // Same collection id as the owned case; the forceAllPrints flag below is all that
+                // tells the repo apart for the not-owned search.
+                searchFilters.IsInCollectionId = m_UserInventoryRepo.SelectedCardCollection.CollectionId;
+                forceAllPrints = true;
+            }
+            else
+            {
+                searchFilters.IsInCollectionId = null;
+            }
+            // N is always zero here; its meaning is decided by the repo.
+            List<CardSummaryModel> matchingCards = m_UnifiedCardRepo.SearchCardsAsCardSummaryModels(searchFilters.LuceneQueryText, searchFilters.IsAtomic, N,
+                searchFilters.IsInCollectionId, forceAllPrints);
+
+            // HTML properties are filled in place on the returned list before it reaches the view.
+            m_UnifiedCardRepo.PopulateHtmlProperties(matchingCards);
+
+            return matchingCards;
+        }
+
+    }
+}

@@ -1,0 +1,48 @@
+using Microsoft.AspNetCore.Components.Forms;
+using MtgCardKeeper.WasmShared.ClientModels;
+using MtgCardKeeper.WasmShared.ClientModels.UserData;
+using MtgCardKeeper.WasmShared.ImportModels;
+using MtgCardKeeper.WasmShared.ImportModels.TcgPlayerCsv;
+
+namespace MtgCardKeeper.BlazorWasm.Cards
+{
+    public class ImportUIOrchestrator
+    {
+        private UserCollectionRepo m_UserInventoryRepo;
+        private TcgCsvImportLogic m_TcgCsvImportLogic;
+        public ImportUIOrchestrator(UserCollectionRepo userInventoryRepo, TcgCsvImportLogic tcgCsvImportLogic)
+        {
+            m_UserInventoryRepo = userInventoryRepo;
+            this.m_TcgCsvImportLogic = tcgCsvImportLogic;
+        }
+
+        public async Task ImportFile(IBrowserFile selectedFile, ImportTypeEnum importTypeEnum)
+        {
+            var importType = ImportType.FromEnum(importTypeEnum).ImportIdEnum;
+
+            // OpenReadStream throws once the file exceeds 512000 bytes, so larger exports fail
+            // before any card is added.
+            using var reader = new StreamReader(selectedFile.OpenReadStream(512000));
+            String csvText = await reader.ReadToEndAsync();
+
+            // The cast throws if ImportCsv returns anything other than an ImportedTcgPlayerList;
+            // the selected import type is resolved above but not passed here.
+            ImportedTcgPlayerList cards = (ImportedTcgPlayerList)this.m_TcgCsvImportLogic.ImportCsv(csvText, selectedFile.Name);
+            Console.WriteLine($"Imported {cards.Count} cards from file {selectedFile.Name}");
+            await this.AddImportedFilesToInventory(cards);
+        }
+
+
+        public async Task AddImportedFilesToInventory(ImportedTcgPlayerList importTcgCardList)
+        {
+            // Cards are added one by one and saved once at the end; a failure partway leaves
+            // earlier adds unsaved in browser storage.
+            foreach (var importedCard in importTcgCardList)
+            {
+                await m_UserInventoryRepo.AddCard(importedCard.Card);
+            }
+            await m_UserInventoryRepo.SaveToLocalBrowserStorage();
+        }
+
+    }
+}
