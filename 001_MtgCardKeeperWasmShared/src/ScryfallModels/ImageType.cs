@@ -1,5 +1,3 @@
-using FileHelpers.RunTime;
-
 namespace MtgCardKeeper.WasmShared.ScryfallModels;
 
 /// <summary>

@@ -1,4 +1,5 @@
 using MtgCardKeeper.WasmShared.ClientModels.MtgJson;
+using MtgCardKeeper.WasmShared.ClientModels.MtgJson.CardAtomicModels;
 using System.Collections.Generic;
 using System.Text.Json;
 using System.Text.Json.Serialization;

@@ -36,8 +36,8 @@ namespace MtgCardKeeper.BlazorWasm.Cards
         public async Task AddImportedFilesToInventory(ImportedTcgPlayerList importTcgCardList)
         {
             // Cards are added one by one and saved once at the end; a failure partway leaves
-            // earlier adds unsaved in browser storage.
-            foreach (var importedCard in importTcgCardList)
+            // earlier adds unsaved in browser storage. Rows that matched no card are left out.
+            foreach (var importedCard in importTcgCardList.Where(c => c.Card != null))
             {
                 await m_UserInventoryRepo.AddCard(importedCard.Card);
             }

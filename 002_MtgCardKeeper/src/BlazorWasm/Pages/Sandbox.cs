@@ -4,8 +4,6 @@ using MtgCardKeeper.BlazorWasm.Import;
 using MtgCardKeeper.WasmShared;
 using MtgCardKeeper.WasmShared.ClientModels;
 using MtgCardKeeper.WasmShared.ClientModels.UserData;
-using MtgCardKeeper.WasmShared.Http.Requests.Cards;
-using MtgCardKeeper.WasmShared.Http.Responses;
 using System.Net.Http.Json;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
