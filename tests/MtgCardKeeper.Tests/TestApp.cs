@@ -6,6 +6,7 @@ using KristofferStrube.Blazor.FileSystem;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.JSInterop;
 using MtgCardKeeper.BlazorWasm.Startup;
+using StartupProgram = MtgCardKeeper.BlazorWasm.Startup.Program;
 
 namespace MtgCardKeeper.Tests;
 
@@ -66,9 +67,9 @@ public static class TestApp
     public static async Task<IContainer> StartAsync(InMemoryBrowserStorage storage)
     {
         Environment.CurrentDirectory = Directory.CreateTempSubdirectory("app").FullName;
-        typeof(Program).GetField("baseUrl", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, SampleData.BaseUrl);
+        typeof(StartupProgram).GetField("baseUrl", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, SampleData.BaseUrl);
         var builder = new ContainerBuilder();
-        typeof(Program).GetMethod("BuildDIContainer", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [builder]);
+        typeof(StartupProgram).GetMethod("BuildDIContainer", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [builder]);
         builder.RegisterInstance<IStorageManagerService>(new StorageManagerService(storage));
         var container = builder.Build();
         await container.Resolve<ApplicationRoot>().Run();

@@ -237,11 +237,22 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
         Console.WriteLine("Opening index for writing at directory '" + indexPath + "'...");
 
         // Open path for the index
-        var dir = FSDirectory.Open(indexPath);
+        var dir = new UnsyncedFSDirectory(new DirectoryInfo(indexPath));
 
         var iwc = config.GetIndexWriterConfig(false);
 
         // Initialize IndexWriter
         indexWriter = new IndexWriter(dir, iwc);
+    }
+
+    /// <summary>
+    /// The browser's file system lives in memory and has no fsync to call (Lucene's sync on commit
+    /// fails there), so commits skip it.
+    /// </summary>
+    private class UnsyncedFSDirectory(DirectoryInfo path) : SimpleFSDirectory(path)
+    {
+        public override void Sync(ICollection<string> names)
+        {
+        }
     }
 }

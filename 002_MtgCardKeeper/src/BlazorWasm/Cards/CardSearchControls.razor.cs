@@ -34,6 +34,9 @@ namespace MtgCardKeeper.BlazorWasm.Cards
 
                 // Fires the first search so the page is not empty before the user types.
                 await OnSearchTextChanged.InvokeAsync(this.searchFilters);
+                // The defaults above were set after this render, so the boxes and the text box show
+                // them only after another one.
+                StateHasChanged();
             }
             await base.OnAfterRenderAsync(firstRender);
         }
