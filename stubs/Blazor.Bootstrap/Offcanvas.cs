@@ -2,7 +2,6 @@
 // ShowAsync, shown until HideAsync or its close button; no CSS framework behind it.
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
-using Microsoft.AspNetCore.Components.Web;
 
 namespace BlazorBootstrap;
 
@@ -29,10 +28,8 @@ public static class OffcanvasExtensions
         size == OffcanvasSize.Regular ? "" : "bb-offcanvas-" + (size == OffcanvasSize.Small ? "sm" : "lg");
 }
 
-public class Offcanvas : ComponentBase
+public class Offcanvas : ShowableComponentBase
 {
-    private bool isShown;
-
     [Parameter] public string? Title { get; set; }
     [Parameter] public Placement Placement { get; set; } = Placement.End;
     [Parameter] public OffcanvasSize Size { get; set; } = OffcanvasSize.Regular;
@@ -47,38 +44,22 @@ public class Offcanvas : ComponentBase
     protected static string BuildClassNames(string? userClass, params (string cssClass, bool when)[] cssClassList) =>
         string.Join(" ", cssClassList.Where(c => c.when && !string.IsNullOrEmpty(c.cssClass)).Select(c => c.cssClass).Append(userClass).Where(c => !string.IsNullOrWhiteSpace(c)));
 
-    public Task ShowAsync() => SetShown(true);
-
-    public Task HideAsync() => SetShown(false);
-
-    private Task SetShown(bool shown)
-    {
-        isShown = shown;
-        return InvokeAsync(StateHasChanged);
-    }
-
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "class", ClassNames);
-        builder.AddAttribute(2, "style", isShown ? "position:fixed;left:0;right:0;bottom:0;background:#fff;border-top:1px solid #888;padding:0.5em;z-index:1045" : "display:none");
+        builder.AddAttribute(2, "style", IsShown ? "position:fixed;left:0;right:0;bottom:0;background:#fff;border-top:1px solid #888;padding:0.5em;z-index:1045" : "display:none");
         builder.OpenElement(3, "div");
         builder.AddAttribute(4, "class", "offcanvas-header");
         builder.OpenElement(5, "h5");
         builder.AddAttribute(6, "class", "offcanvas-title");
         builder.AddContent(7, Title);
         builder.CloseElement();
-        builder.OpenElement(8, "button");
-        builder.AddAttribute(9, "type", "button");
-        builder.AddAttribute(10, "class", "btn-close");
-        builder.AddAttribute(11, "aria-label", "Close");
-        builder.AddAttribute(12, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HideAsync));
-        builder.AddContent(13, "×");
+        AddCloseButton(builder, 8);
         builder.CloseElement();
-        builder.CloseElement();
-        builder.OpenElement(14, "div");
-        builder.AddAttribute(15, "class", "offcanvas-body");
-        builder.AddContent(16, BodyTemplate);
+        builder.OpenElement(9, "div");
+        builder.AddAttribute(10, "class", "offcanvas-body");
+        builder.AddContent(11, BodyTemplate);
         builder.CloseElement();
         builder.CloseElement();
     }
