@@ -9,12 +9,12 @@ public static class CardDataClient
     {
         try
         {
-            HttpClient client = new();
+            using HttpClient client = new();
             client.BaseAddress = new Uri("https://localhost:7246/");
 
-            // nameSearch is appended without URL encoding; null gives an empty parameter value.
+            // nameSearch is URL-encoded; null gives an empty parameter value.
             var result =
-                await client.GetFromJsonAsync<List<CardSummaryModel>>("card?nameSearch=" + nameSearch);
+                await client.GetFromJsonAsync<List<CardSummaryModel>>("card?nameSearch=" + Uri.EscapeDataString(nameSearch ?? ""));
 
             // GetFromJsonAsync can return null for a JSON null body, which would throw here.
             Console.WriteLine("Count:" + result.Count);

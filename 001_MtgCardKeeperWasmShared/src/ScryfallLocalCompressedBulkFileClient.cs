@@ -20,7 +20,7 @@ public class ScryfallLocalCompressedBulkFileClient
     {
         var fileName = "scryfall-oracle-cards-20240421090202.mempack.gz";
 
-        HttpClient http = new();
+        using HttpClient http = new();
         http.BaseAddress = new Uri(BaseUrl);
 
         // Relative names resolve against BaseAddress, so BaseUrl needs a trailing slash to keep
@@ -39,7 +39,7 @@ public class ScryfallLocalCompressedBulkFileClient
 
     public async Task<SlimCardModel[]> GetSlimDistinctCards(string cardsUrl)
     {
-        HttpClient http = new();
+        using HttpClient http = new();
         http.BaseAddress = new Uri(BaseUrl);
 
         // cardsUrl is resolved against BaseUrl, for example CardFilesConfig.CardsUrl.

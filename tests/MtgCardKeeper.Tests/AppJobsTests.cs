@@ -50,13 +50,14 @@ public class AppJobsTests
     {
         var app = await TestApp.StartAsync(new InMemoryBrowserStorage());
 
-        var list = app.Resolve<TcgCsvImportLogic>().ImportCsv(SampleData.Csv, "collection.csv");
+        var list = app.Resolve<TcgCsvImportLogic>().ImportCsv(SampleData.Csv + "1,\"Dogmeat, Ever Loyal\",\"Dogmeat, Ever Loyal\",Fallout,79,PIP,Normal,Near Mint,English,Mythic,501507,7004\n", "collection.csv");
 
-        Assert.Equal([500548, 502466, 999999], list.Select(c => c.TcgProductId));
+        Assert.Equal([500548, 502466, 999999, 501507], list.Select(c => c.TcgProductId));
         Assert.False(list[0].Card.IsFoil);
         Assert.True(list[1].Card.IsFoil);
         Assert.False(list[1].Card.CardIdentifier.IsAtomic);
         Assert.Null(list[2].Card);
+        Assert.NotNull(list[3].Card);
         Assert.Same(list, list[0].ImportedList);
     }
 
@@ -73,6 +74,22 @@ public class AppJobsTests
         Assert.Equal(["Overseer of Vault 76", "Wasteland Raider"], Search(app, DefaultQuery, owned: true, notOwned: true));
         Assert.Equal(["Sol Ring"], Search(app, "name:sol", owned: true));
         Assert.Single(Search(app, "set:c21", isAtomic: false, owned: true));
+
+        app.Resolve<UserCollectionRepo>().CardCollections.Insert(0, new CardCollection());
+        await app.Resolve<ImportUIOrchestrator>().ImportFile(new CsvBrowserFile(SampleData.Csv), ImportTypeEnum.TcgPlayerMobile);
+        Assert.Equal(["Wasteland Raider"], Search(app, DefaultQuery, owned: true));
+        Assert.Single(Search(app, "set:c21", isAtomic: false, owned: true));
+    }
+
+    [Fact]
+    public async Task An_export_over_500_KB_is_imported()
+    {
+        var app = await TestApp.StartAsync(new InMemoryBrowserStorage());
+        var unknownRows = string.Concat(Enumerable.Repeat("1,Unknown Card,Unknown Card,Nowhere,1,XXX,Normal,Near Mint,English,Common,999999,7003\n", 7000));
+
+        await app.Resolve<ImportUIOrchestrator>().ImportFile(new CsvBrowserFile(SampleData.Csv + unknownRows), ImportTypeEnum.TcgPlayerMobile);
+
+        Assert.Equal(2, app.Resolve<UserCollectionRepo>().SelectedCardCollection.Cards.Count);
     }
 
     [Fact]

@@ -85,7 +85,8 @@ public class CsvBrowserFile(string contents) : IBrowserFile
     public string ContentType => "text/csv";
 
     public Stream OpenReadStream(long maxAllowedSize = 512000, CancellationToken cancellationToken = default) =>
-        new MemoryStream(System.Text.Encoding.UTF8.GetBytes(contents));
+        Size > maxAllowedSize ? throw new IOException($"Supplied file with size {Size} bytes exceeds the maximum of {maxAllowedSize} bytes.")
+            : new MemoryStream(System.Text.Encoding.UTF8.GetBytes(contents));
 }
 
 /// <summary>

@@ -15,7 +15,7 @@ namespace MtgCardKeeper.WasmShared.Data
         /// The sign group allows '+', '-' and the Unicode minus U+2212, and it may be empty, which
         /// matters for zero loyalty.
         /// </summary>
-        static Regex loyalty = new Regex("([+-\\u2212]?)(\\d+|\\w+)", RegexOptions.Compiled | RegexOptions.Singleline);
+        static Regex loyalty = new Regex("([+\\-\\u2212]?)(\\d+|\\w+)", RegexOptions.Compiled | RegexOptions.Singleline);
 
         /// <summary>
         /// Turns card text into HTML, encoding plain text and replacing each {..} or [..] symbol

@@ -69,11 +69,11 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
 
         System.Console.WriteLine("Adding field " + collectionId.ToAlphaNum());
 
-        foreach (var document in topDocs.ScoreDocs.Select(d => searcher.Doc(d.Doc))) {
-            // Deletes every document the query matches, not just this one. The re-added copies
-            // only become visible after the commit, so the next pass does not see them.
-            this.indexWriter.DeleteDocuments(lucenceQuery);
+        // Deletes every document the query matches, once: a delete also reaches the copies added
+        // before it, so one for each match would drop the copies already re-added.
+        this.indexWriter.DeleteDocuments(lucenceQuery);
 
+        foreach (var document in topDocs.ScoreDocs.Select(d => AsIndexableDocument(searcher.Doc(d.Doc)))) {
             // The collection id itself is the field name, and "1" marks ownership. The filters in
             // ConditionallyGetCollectionFilter look up the same field.
             document.Add(new StringField(collectionId.ToAlphaNum(), "1", Field.Store.YES));
@@ -222,6 +222,22 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
                 new Guid(d.GetBinaryValue("ScryfallUuid").Bytes),
                 d.Get("ScryfallOracleId").FromBase64AsGuid(),
                 d.Get("IsAtomic") == "1");
+    }
+
+    /// <summary>
+    /// A document read back from the searcher holds every stored string as analyzed text and every
+    /// number as stored-only, so each field gets back the type LuceneIndexCreator gave it before the
+    /// document is re-added; otherwise exact id lookups and numeric queries would miss it.
+    /// </summary>
+    private static Document AsIndexableDocument(Document stored) {
+        var document = new Document();
+        foreach (var field in stored.Fields) {
+            document.Add(field.GetBinaryValue() != null ? new StoredField(field.Name, field.GetBinaryValue())
+                : field.GetInt32Value() is int number ? new Int32Field(field.Name, number, Field.Store.YES)
+                : field.Name is "name" or "text" ? new TextField(field.Name, field.GetStringValue(), Field.Store.YES)
+                : new StringField(field.Name, field.GetStringValue(), Field.Store.YES));
+        }
+        return document;
     }
 
     public void OpenIndexSearcher(string indexName) {

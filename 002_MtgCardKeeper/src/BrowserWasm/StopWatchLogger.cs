@@ -64,7 +64,7 @@ public class StopWatchLogger
             "background: " + cssBackgroundColor + "; color: " + cssColor
         );
         // Started after logging, so the console write is not counted in the first milestone.
-        Stopwatch.Start();
+        Stopwatch.Restart();
     }
     public void LogAndRestart(string milestone = null)
     {

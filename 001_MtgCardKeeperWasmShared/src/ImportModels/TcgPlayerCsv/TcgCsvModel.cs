@@ -12,10 +12,13 @@ namespace MtgCardKeeper.WasmShared.ImportModels.TcgPlayerCsv;
 public class TcgCsvModel {
     public int Quantity { get; set; }
 
+    [FieldQuoted(QuoteMode.OptionalForRead)]
     public string Name { get; set; }
 
+    [FieldQuoted(QuoteMode.OptionalForRead)]
     public string SimpleName { get; set; }
 
+    [FieldQuoted(QuoteMode.OptionalForRead)]
     public string Set { get; set; }
 
     public string? CardNumber { get; set; }

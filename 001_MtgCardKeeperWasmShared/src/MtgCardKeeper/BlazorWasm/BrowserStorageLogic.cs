@@ -30,10 +30,9 @@ public class BrowserStorageLogic
      /// </summary>
      private async Task<FileSystemFileHandle> OpenFile(string filename, string? directory = null)
      {
+          await EnsureHasDirectoryHandle();
           var targetDir = baseDirectoryHandle;
           
-          // The base handle is read before ConditionallyCreateDirectory sets it, so on a first
-          // call targetDir stays null unless a directory is given.
           targetDir = await ConditionallyCreateDirectory(directory, targetDir);
           
           return (await targetDir!.GetFileHandleAsync(filename, new FileSystemGetFileOptions { Create = true }))!;

@@ -20,9 +20,8 @@ namespace MtgCardKeeper.BlazorWasm.Cards
         {
             var importType = ImportType.FromEnum(importTypeEnum).ImportIdEnum;
 
-            // OpenReadStream throws once the file exceeds 512000 bytes, so larger exports fail
-            // before any card is added.
-            using var reader = new StreamReader(selectedFile.OpenReadStream(512000));
+            // The whole file is read, as OpenReadStream throws for a file past the size it is given.
+            using var reader = new StreamReader(selectedFile.OpenReadStream(selectedFile.Size));
             String csvText = await reader.ReadToEndAsync();
 
             // The cast throws if ImportCsv returns anything other than an ImportedTcgPlayerList;
