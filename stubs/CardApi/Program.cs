@@ -13,7 +13,7 @@ builder.WebHost.UseUrls(builder.Configuration["urls"] ?? "https://localhost:7246
 var app = builder.Build();
 
 var cardsFile = builder.Configuration["CardsFile"]
-    ?? Path.Combine(AppContext.BaseDirectory, "../../../../../002_MtgCardKeeper/src/BlazorWasm/wwwroot/cardData/Cards.mempack.gz");
+    ?? Path.Combine(AppContext.BaseDirectory, "../../../../../MtgCardKeeper/src/BlazorWasm/wwwroot/cardData/Cards.mempack.gz");
 SlimCardModel[] cards;
 using (var gzip = new GZipStream(File.OpenRead(cardsFile), CompressionMode.Decompress))
 {
