@@ -29,7 +29,7 @@ public partial class All_Parts {
     public string type_line { get; set; }
 
 
-    // A link to this objectâ€™s permapage on Scryfall.
+    // A link to this object’s permapage on Scryfall.
     public string uri { get; set; }
 
 }
@@ -56,16 +56,16 @@ public partial class Card_Faces {
     // The colors in this particular face, if any.
     public string?[] colors { get; set; }
 
-    // The faceâ€™s power, if any.
+    // The face’s power, if any.
     public string? power { get; set; }
 
-    // The faceâ€™s toughness, if any.
+    // The face’s toughness, if any.
     public string? toughness { get; set; }
 
     // The flavor text printed on this face, if any.
     public string? flavor_text { get; set; }
 
-    // This faceâ€™s watermark symbol, if any.
+    // This face’s watermark symbol, if any.
     public string? watermark { get; set; }
 
     // The name of the illustrator of this card face. Newly spoiled cards may not have this field yet.
@@ -94,22 +94,22 @@ public partial class Card_Faces {
 [MemoryPackable]
 public partial class Image_Uris1 {
 
-    // A block-shaped image of this faceâ€™s printing, at 146Ã—204 pixels.
+    // A block-shaped image of this face’s printing, at 146×204 pixels.
     public string small { get; set; }
 
-    // A modestly sized full-body image of this faceâ€™s printing, at 488Ã—680 pixels.
+    // A modestly sized full-body image of this face’s printing, at 488×680 pixels.
     public string normal { get; set; }
 
-    // A large full-body image of this faceâ€™s printing, at 672Ã—936 pixels.
+    // A large full-body image of this face’s printing, at 672×936 pixels.
     public string large { get; set; }
 
-    // A transparent PNG image of this faceâ€™s printing, at 745Ã—1040 pixels.
+    // A transparent PNG image of this face’s printing, at 745×1040 pixels.
     public string png { get; set; }
 
-    // A rectangular image of this faceâ€™s printing, containing just the illustration, at various pixel sizes.
+    // A rectangular image of this face’s printing, containing just the illustration, at various pixel sizes.
     public string art_crop { get; set; }
 
-    // A rectangular image of this faceâ€™s printing, containing the entire border, at various pixel sizes.
+    // A rectangular image of this face’s printing, containing the entire border, at various pixel sizes.
     public string border_crop { get; set; }
 
 }
