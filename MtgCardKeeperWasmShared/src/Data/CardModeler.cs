@@ -19,7 +19,6 @@ namespace MtgCardKeeper.WasmShared.Data
         public CardSummaryModel AsCardSummaryModel(SlimCardModel slimCardModel)
         {
             var c = slimCardModel;
-            var uuid = c.ScryfallUuid.ToString();
             return new CardSummaryModel
             {
                 Name = c.Name,

@@ -34,8 +34,6 @@ namespace MtgCardKeeper.WasmShared.Data
 
             using (Stream stream = await indexClient.GetStreamAsync(config.IndexUrl))
             {
-                var indexPath = Path.Combine(Environment.CurrentDirectory, indexName);
-
                 using (var gzipStream = new GZipStream(stream, CompressionMode.Decompress))
                 {
                     using (var archive = new ZipArchive(gzipStream))

@@ -43,7 +43,7 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
     /// per-collection flag field and the given text.
     /// </summary>
     private async Task AddOwnedCardToIndex(CardIdentifier cardId, Guid collectionId, String cardText) {
-        var lucenceQuery = new BooleanQuery();
+        var luceneQuery = new BooleanQuery();
 
         TopDocs topDocs;
         if (cardId.IsAtomic)
@@ -51,8 +51,8 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
             var atomicTerm = new TermQuery(new Term("IsAtomic", "1"));
             var oracleTerm = new TermQuery(new Term("ScryfallOracleId", cardId.ScryfallOracleId.ToBase64()));
 
-            lucenceQuery.Add(atomicTerm, Occur.MUST);
-            lucenceQuery.Add(oracleTerm, Occur.MUST);
+            luceneQuery.Add(atomicTerm, Occur.MUST);
+            luceneQuery.Add(oracleTerm, Occur.MUST);
         }
         else
         {
@@ -60,18 +60,18 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
 
             var mjIdTerm = new TermQuery(new Term("MJId", cardId.MJId.ToBase64()));
 
-            lucenceQuery.Add(atomicTerm, Occur.MUST);
-            lucenceQuery.Add(mjIdTerm, Occur.MUST);
+            luceneQuery.Add(atomicTerm, Occur.MUST);
+            luceneQuery.Add(mjIdTerm, Occur.MUST);
         }
 
-        topDocs = this.searcher.Search(lucenceQuery, 100);
-        System.Console.WriteLine($"Matching results: {topDocs.TotalHits}, {lucenceQuery.ToString()}");
+        topDocs = this.searcher.Search(luceneQuery, 100);
+        System.Console.WriteLine($"Matching results: {topDocs.TotalHits}, {luceneQuery.ToString()}");
 
         System.Console.WriteLine("Adding field " + collectionId.ToAlphaNum());
 
         // Deletes every document the query matches, once: a delete also reaches the copies added
         // before it, so one for each match would drop the copies already re-added.
-        this.indexWriter.DeleteDocuments(lucenceQuery);
+        this.indexWriter.DeleteDocuments(luceneQuery);
 
         foreach (var document in topDocs.ScoreDocs.Select(d => AsIndexableDocument(searcher.Doc(d.Doc)))) {
             // The collection id itself is the field name, and "1" marks ownership. The filters in
@@ -89,8 +89,8 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
 
         this.searcher.IndexReader.Dispose();
         this.searcher = null;
-        this.OpenIndexSearcher("Index");
-        this.OpenIndexWriter("Index");
+        this.OpenIndexSearcher(filesConfig.IndexBaseFilename);
+        this.OpenIndexWriter(filesConfig.IndexBaseFilename);
 
         // The on-disk index is copied to browser storage after every mark, so marks survive a
         // reload.
@@ -128,12 +128,10 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
 
         (var pageEndIdx, var pageStartIdx) = BuildPagingCriteria(page, pageSize);
 
-        TopDocs foundDocs = null;
-        var queryToUse = bQuery;
-        System.Console.WriteLine($"Searching with query |{queryToUse.ToString()}| and filter |{collectionFilter?.ToString()}|");
+        System.Console.WriteLine($"Searching with query |{bQuery.ToString()}| and filter |{collectionFilter?.ToString()}|");
         // Lucene returns the top pageEndIdx hits, and the earlier pages are skipped in memory.
         // Page 2 of 24 fetches 72 hits and keeps the last 24.
-        foundDocs = searcher.Search(queryToUse, collectionFilter, pageEndIdx);
+        TopDocs foundDocs = searcher.Search(bQuery, collectionFilter, pageEndIdx);
         LogSearchResults(pageStartIdx, pageSize, foundDocs);
 
         return foundDocs.ScoreDocs.Skip(pageStartIdx).Select(d => searcher.Doc(d.Doc)).Select(d => AsCardIdentifier(d)).ToArray();
@@ -146,10 +144,8 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
             var doc = searcher.Doc(topDocs.ScoreDocs[0].Doc);
             if (topDocs.TotalHits < 10) {
                 var docIds = topDocs.ScoreDocs.Skip(numberToSkip).Select(d => searcher.Doc(d.Doc)).Select(d => d.Get("MJId")).ToList();
-                var atomicFlag = doc.Get("MJId");
                 Console.WriteLine($"MJIds: {String.Join(",", docIds)}");
             }
-            var subStringedOfText = doc.Get("MJId");
             Console.WriteLine($"First result: {doc.ToString()}");
         }
     }
@@ -205,11 +201,11 @@ public class LuceneSearch(LuceneFileClient luceneFileClient, CardFilesConfig car
     /// </summary>
     public CardIdentifier[] GetCardsByImportIdAsCardIds(String importId, ImportIdEnum importIdEnum)
     {
-        var fuzzyQuery = new TermQuery(new Term(importIdEnum.ToString(), importId));
+        var importIdQuery = new TermQuery(new Term(importIdEnum.ToString(), importId));
 
-        TopDocs foundDocs = this.searcher.Search(fuzzyQuery, 100);
+        TopDocs foundDocs = this.searcher.Search(importIdQuery, 100);
 
-        System.Console.WriteLine($"Matching results: {foundDocs.TotalHits}, {fuzzyQuery.ToString()}");
+        System.Console.WriteLine($"Matching results: {foundDocs.TotalHits}, {importIdQuery.ToString()}");
         return foundDocs.ScoreDocs.Select(d => searcher.Doc(d.Doc)).Select(d => AsCardIdentifier(d)).ToArray();
     }
 

@@ -41,8 +41,8 @@ public class UnifiedCardRepo(LuceneSearch luceneSearch, CardDatabase cardDatabas
             // If we've run a non-atomic search but have Atomic info for the returned card
             if (cd.AtomicCardLookupByMJId.ContainsKey(card.MJId))
             {
-                var size = this.cd.AtomicCardLookupByMJId[card.MJId];
-                CardSummaryModel model = this.cm.AsCardSummaryModel(size);
+                var atomicCard = this.cd.AtomicCardLookupByMJId[card.MJId];
+                CardSummaryModel model = this.cm.AsCardSummaryModel(atomicCard);
                 summaryModels.Add(model);
             }
             else

@@ -7,32 +7,32 @@ public class HomeLayout2 : Microsoft.AspNetCore.Components.LayoutComponentBase
 {
     private IEnumerable<NavItem>? navItems;
     
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         // Sequence numbers must stay fixed per call site so the diff algorithm can match frames
         // across renders; renumbering or reusing them breaks incremental updates.
-        __builder.OpenElement(0, "div");
-          __builder.AddAttribute(1, "class", "bb-page");
+        builder.OpenElement(0, "div");
+          builder.AddAttribute(1, "class", "bb-page");
             
-                __builder.OpenComponent<BlazorBootstrap.Sidebar>(2);
-                __builder.AddComponentParameter(3, "Href", (object) "/");
-                __builder.AddComponentParameter(4, "IconName", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<BlazorBootstrap.IconName>(BlazorBootstrap.IconName.BootstrapFill));
-                __builder.AddComponentParameter(5, "Title", (object) "Blazor Bootstrap");
-                __builder.AddComponentParameter(6, "DataProvider", (object) new SidebarDataProviderDelegate(SidebarDataProvider));
-                __builder.CloseComponent();
+                builder.OpenComponent<Sidebar>(2);
+                builder.AddComponentParameter(3, "Href", "/");
+                builder.AddComponentParameter(4, "IconName", IconName.BootstrapFill);
+                builder.AddComponentParameter(5, "Title", "Blazor Bootstrap");
+                builder.AddComponentParameter(6, "DataProvider", new SidebarDataProviderDelegate(SidebarDataProvider));
+                builder.CloseComponent();
             
-            __builder.AddMarkupContent(7, "\r\n\r\n    ");
+            builder.AddMarkupContent(7, "\r\n\r\n    ");
             
-            __builder.OpenElement(8, "main");
-                __builder.AddMarkupContent(9, "<div class=\"bb-top-row px-4 d-flex justify-content-end\"><a href=\"https://docs.microsoft.com/aspnet/\" target=\"_blank\">About</a></div>\r\n\r\n        ");
+            builder.OpenElement(8, "main");
+                builder.AddMarkupContent(9, "<div class=\"bb-top-row px-4 d-flex justify-content-end\"><a href=\"https://docs.microsoft.com/aspnet/\" target=\"_blank\">About</a></div>\r\n\r\n        ");
                 
-                __builder.OpenElement(10, "article");
-                __builder.AddAttribute(11, "class", "content px-4");
-                    __builder.AddContent(12, Body);
-                __builder.CloseElement();
-            __builder.CloseElement();
+                builder.OpenElement(10, "article");
+                builder.AddAttribute(11, "class", "content px-4");
+                    builder.AddContent(12, Body);
+                builder.CloseElement();
+            builder.CloseElement();
 
-         __builder.CloseElement();
+         builder.CloseElement();
 
     }
 

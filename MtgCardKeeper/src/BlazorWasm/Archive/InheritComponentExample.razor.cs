@@ -18,9 +18,9 @@ public class InheritComponentExample : Offcanvas
     /// <summary>
     /// Renders exactly as the base component; only the class names differ.
     /// </summary>
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        base.BuildRenderTree(__builder);
+        base.BuildRenderTree(builder);
     }
 
     /// <summary>

@@ -29,13 +29,13 @@ namespace MtgCardKeeper.BlazorWasm.Cards
 
         public List<CardSummaryModel> GetCardSummaryModels(CardSearchControls.SearchFilters searchFilters)
         {
-            // return all of the cards
-            int N = 0;
+            // the first page of results
+            int page = 0;
             // Only one box ticked narrows the search; both or neither fall to the else branch and
             // search without a collection filter.
             bool doInclude = searchFilters.IsOwnedChecked && !searchFilters.IsNotOwnedChecked;
             bool doInvert = searchFilters.IsNotOwnedChecked && !searchFilters.IsOwnedChecked;
-            bool forceAllPrints = false;
+            bool shouldExcludeCollected = false;
             if (doInclude)
             {
                 // Mutates the caller's filters object, so the chosen collection id stays on it
@@ -44,18 +44,17 @@ namespace MtgCardKeeper.BlazorWasm.Cards
             }
             else if (doInvert)
             {
-                // Same collection id as the owned case; the forceAllPrints flag below is all that
+                // Same collection id as the owned case; the shouldExcludeCollected flag is all that
                 // tells the repo apart for the not-owned search.
                 searchFilters.IsInCollectionId = m_UserInventoryRepo.SelectedCardCollection.CollectionId;
-                forceAllPrints = true;
+                shouldExcludeCollected = true;
             }
             else
             {
                 searchFilters.IsInCollectionId = null;
             }
-            // N is always zero here; its meaning is decided by the repo.
-            List<CardSummaryModel> matchingCards = m_UnifiedCardRepo.SearchCardsAsCardSummaryModels(searchFilters.LuceneQueryText, searchFilters.IsAtomic, N,
-                searchFilters.IsInCollectionId, forceAllPrints);
+            List<CardSummaryModel> matchingCards = m_UnifiedCardRepo.SearchCardsAsCardSummaryModels(searchFilters.LuceneQueryText, searchFilters.IsAtomic, page,
+                searchFilters.IsInCollectionId, shouldExcludeCollected);
 
             // HTML properties are filled in place on the returned list before it reaches the view.
             m_UnifiedCardRepo.PopulateHtmlProperties(matchingCards);

@@ -18,15 +18,14 @@ namespace MtgCardKeeper.BlazorWasm.Cards
 
         public async Task ImportFile(IBrowserFile selectedFile, ImportTypeEnum importTypeEnum)
         {
-            var importType = ImportType.FromEnum(importTypeEnum).ImportIdEnum;
+            var importIdEnum = ImportType.FromEnum(importTypeEnum).ImportIdEnum;
 
             // The whole file is read, as OpenReadStream throws for a file past the size it is given.
             using var reader = new StreamReader(selectedFile.OpenReadStream(selectedFile.Size));
             String csvText = await reader.ReadToEndAsync();
 
-            // The cast throws if ImportCsv returns anything other than an ImportedTcgPlayerList;
-            // the selected import type is resolved above but not passed here.
-            ImportedTcgPlayerList cards = (ImportedTcgPlayerList)this.m_TcgCsvImportLogic.ImportCsv(csvText, selectedFile.Name);
+            // The selected import type is resolved above but not passed here.
+            ImportedTcgPlayerList cards = this.m_TcgCsvImportLogic.ImportCsv(csvText, selectedFile.Name);
             Console.WriteLine($"Imported {cards.Count} cards from file {selectedFile.Name}");
             await this.AddImportedFilesToInventory(cards);
         }

@@ -77,7 +77,7 @@ public class Program
         // One config instance is created per container build and registered as a singleton, so
         // every consumer shares this base URL.
         var clientConfig = new CardDataClientConfig{BaseUrl  = baseUrl};
-        var myConfig = new CardFilesConfig{};
+        var cardFilesConfig = new CardFilesConfig{};
 
         // Types without SingleInstance are resolved fresh each time they are requested.
         builder.RegisterType<ApplicationRoot>();
@@ -86,7 +86,7 @@ public class Program
         builder.RegisterType<DataLoader>();
         builder.RegisterType<CardsUIOrchestrator>();
         
-        builder.RegisterInstance(myConfig).As<CardFilesConfig>().SingleInstance();
+        builder.RegisterInstance(cardFilesConfig).As<CardFilesConfig>().SingleInstance();
         builder.RegisterInstance(clientConfig).As<CardDataClientConfig>().SingleInstance();
 
         builder.RegisterType<LuceneConfig>().SingleInstance();
